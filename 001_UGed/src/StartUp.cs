@@ -66,7 +66,7 @@ namespace UGed
                 {
                     try
                     {
-                        if (Args[i].Length == 3)
+                        if (Args[i].Length == 3 && !char.IsDigit(Args[i][2]))
                             strArg = obStr.Left(Args[i], 3);
                         else
                             strArg = obStr.Left(Args[i], 2);
@@ -356,7 +356,7 @@ namespace UGed
                         // -v - Not Used - reserved
 
                         // -w - Web Page Style
-                        case "-W":
+                        case "-w":
                             if (strParam.Length > 0)
                                 configSettings.PageStyle = Convert.ToInt16(strParam);
                             break;

@@ -1689,6 +1689,7 @@ namespace UGed
             this.txtFirstFamily.TabIndex = 0;
             this.txtFirstFamily.Text = "0";
             this.txtFirstFamily.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtFirstFamily.TextChanged += new global::System.EventHandler(this.txtFirstFamily_TextChanged);
             this.toolTip1.SetToolTip(this.txtFirstFamily, "Number that designates which family page is displayed first ");
             // 
             // chkDisplayRIN

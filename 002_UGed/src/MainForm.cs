@@ -21,6 +21,7 @@ namespace UGed
 		private const int ERROR_FILE_NOT_FOUND = 2;
 		private const int ERROR_ACCESS_DENIED = 5;
         private bool m_DidSave = false;
+        private static readonly log4net.ILog _logger = log4net.LogManager.GetLogger(typeof(MainForm));
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.TabControl tabControl1;
 		private System.Windows.Forms.TabPage tabPage1;
