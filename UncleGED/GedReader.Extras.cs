@@ -189,10 +189,13 @@ namespace UncleGED
 
         #region GENDEX, list report and RSS
 
-        private string[] PersonFields(GedIndividual ind)
+        /// <summary>Birth date and place, death date and place: as shown, or as GEDCOM writes the dates.</summary>
+        private string[] PersonFields(GedIndividual ind, bool gedcomDates = false)
         {
-            return ind.IsPrivate
-                ? new[] { "Private", "Private", "Private", "Private" }
+            if (ind.IsPrivate) return new[] { "Private", "Private", "Private", "Private" };
+            string birth = ind.BirthDateText.Length == 0 && ind.EstBirthYear != 0 ? "EST " + ind.EstBirthYear : ind.BirthDateText;
+            return gedcomDates
+                ? new[] { birth, ind.BirthPlace, ind.DeathDateText, ind.DeathPlace }
                 : new[] { BirthShown(ind), ind.BirthPlace, DeathShown(ind), ind.DeathPlace };
         }
 
@@ -200,7 +203,7 @@ namespace UncleGED
         public string GendexLine(GedIndividual ind)
         {
             string surname = ind.Surname.ToUpperInvariant();
-            return string.Join("|", new[] { IndividualLink(ind), surname, (ind.GivenNames + " /" + surname + "/").Trim() }.Concat(PersonFields(ind))) + "|";
+            return string.Join("|", new[] { IndividualLink(ind), surname, (ind.GivenNames + " /" + surname + "/").Trim() }.Concat(PersonFields(ind, true))) + "|";
         }
 
         private void WriteGendexFile()
