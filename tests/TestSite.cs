@@ -32,6 +32,14 @@ public sealed class TestSite : IDisposable
         return new UGedProject { HtmlPath = Html, GedcomPath = Folder, GedComFile = "family.ged" };
     }
 
+    /// <summary>Only reads the GEDCOM.</summary>
+    public GedReader Read(UGedProject project)
+    {
+        GedReader reader = new GedReader(project, new LocalApplication(), Gedcom);
+        Assert.True(reader.ProcessGedComFile(Gedcom, false));
+        return reader;
+    }
+
     /// <summary>Reads the GEDCOM as the programs do, runs the steps the project asks for and writes the pages.</summary>
     public GedReader Build(UGedProject project)
     {

@@ -24,13 +24,6 @@ public class LivingTests
         "0 @F1@ FAM\n1 HUSB @I1@\n1 WIFE @I2@\n1 CHIL @I3@\n1 MARR\n2 DATE 1850\n" +
         "0 @F2@ FAM\n1 HUSB @I3@\n1 WIFE @I4@\n1 CHIL @I5@\n0 TRLR\n";
 
-    private static GedReader Read(TestSite site, UGedProject p)
-    {
-        GedReader r = new GedReader(p, new LocalApplication(), site.Gedcom);
-        Assert.True(r.ProcessGedComFile(site.Gedcom, false));
-        return r;
-    }
-
     [Fact]
     public void EstimatesComeFromMarriageChildrenAndSpouseWithinTheBounds()
     {
@@ -61,7 +54,7 @@ public class LivingTests
         {
             UGedProject p = site.Project();
             p.MaxIterations = 2;
-            GedReader r = Read(site, p);
+            GedReader r = site.Read(p);
             r.EstimateBirthDates();
             Assert.Equal(1882, r.FindIndividual("@I3@").EstBirthYear);
             Assert.Equal(1862, r.FindIndividual("@I2@").EstBirthYear);

@@ -10,19 +10,12 @@ public class ReaderTests
 {
     private const string Header = "0 HEAD\n1 CHAR UTF-8\n";
 
-    private static GedReader Read(TestSite site, UGedProject project)
-    {
-        GedReader reader = new GedReader(project, new LocalApplication(), site.Gedcom);
-        Assert.True(reader.ProcessGedComFile(site.Gedcom, false));
-        return reader;
-    }
-
     [Fact]
     public void NamesSplitIntoGivenNamesAndSurname()
     {
         using (TestSite site = new TestSite(Header + "0 @I1@ INDI\n1 NAME John Henry /Smith/ Jr\n0 @I2@ INDI\n1 NAME Plain Name\n0 @I3@ INDI\n1 NAME /Doe/\n0 TRLR\n"))
         {
-            GedReader r = Read(site, site.Project());
+            GedReader r = site.Read(site.Project());
             Assert.Equal(new[] { "John Henry Jr", "Plain Name", "" }, r.MyIndividuals.Select(i => i.GivenNames));
             Assert.Equal(new[] { "Smith", "", "Doe" }, r.MyIndividuals.Select(i => i.Surname));
         }
@@ -35,9 +28,9 @@ public class ReaderTests
         using (TestSite site = new TestSite(ged))
         {
             UGedProject project = site.Project();
-            Assert.Equal("firstpart\nsecond line", Read(site, project).MyIndividuals[0].Notes[0]);
+            Assert.Equal("firstpart\nsecond line", site.Read(project).MyIndividuals[0].Notes[0]);
             project.AddSpaceToConc = true;
-            Assert.Equal("first part\nsecond line", Read(site, project).MyIndividuals[0].Notes[0]);
+            Assert.Equal("first part\nsecond line", site.Read(project).MyIndividuals[0].Notes[0]);
         }
     }
 
@@ -46,7 +39,7 @@ public class ReaderTests
     {
         using (TestSite site = new TestSite())
         {
-            GedReader r = Read(site, site.Project());
+            GedReader r = site.Read(site.Project());
             Assert.Equal(8, r.MyIndividuals.Count);
             Assert.Equal(3, r.MyFamilies.Count);
             GedIndividual mary = r.MyIndividuals[1];
