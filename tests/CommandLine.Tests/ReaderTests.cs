@@ -64,6 +64,20 @@ public class ReaderTests
     }
 
     [Fact]
+    public void CancelStopsTheBuildAtTheNextCheck()
+    {
+        using (TestSite site = new TestSite())
+        {
+            GedReader reader = new GedReader(site.Project(), new LocalApplication(), site.Gedcom);
+            reader.StatusMessage += (s, e) => { if (e.IsProgress) reader.Cancel = true; };
+            Assert.True(reader.ProcessGedComFile(site.Gedcom, true));
+            Assert.Empty(reader.MyIndividuals);
+            reader.SaveAsHTM();
+            Assert.False(site.Exists("index.html"));
+        }
+    }
+
+    [Fact]
     public void StringFunctionsCountFromOneAndKnowAFullDate()
     {
         StringFunctions sf = new StringFunctions();
