@@ -24,7 +24,6 @@ namespace UncleGED
         }
 
         private readonly UGedProject m_Project;
-        private readonly LocalApplication m_LocalSettings;
         private string m_GedcomFile;
 
         public List<GedIndividual> MyIndividuals = new List<GedIndividual>();
@@ -51,7 +50,6 @@ namespace UncleGED
         public GedReader(UGedProject project, LocalApplication localSettings, string gedcomFile, bool acceptDefaults)
         {
             m_Project = project;
-            m_LocalSettings = localSettings;
             m_GedcomFile = gedcomFile;
             AcceptDefaults = acceptDefaults;
         }
