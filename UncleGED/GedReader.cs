@@ -87,8 +87,11 @@ namespace UncleGED
             try
             {
                 Status("Reading " + gedcomFile);
-                records = GedcomNode.ReadFile(gedcomFile, m_Project.AddSpaceToConc,
-                    showProgress ? (Action<long, long>)((n, total) => Progress("Reading line " + n + " of " + total, n, total)) : null);
+                records = GedcomNode.ReadFile(gedcomFile, m_Project.AddSpaceToConc, (n, total) =>
+                {
+                    if (showProgress) Progress("Reading line " + n + " of " + total, n, total);
+                    return !Cancel;
+                });
             }
             catch (Exception ex)
             {
@@ -96,6 +99,7 @@ namespace UncleGED
                 return false;
             }
 
+            if (Cancel) { Status("Cancelled by the user."); return true; }
             int count = 0;
             foreach (GedcomNode rec in records)
             {

@@ -42,15 +42,15 @@ namespace UncleGED.GedcomFileParser
             return node;
         }
 
-        /// <summary>Reads a whole file into its level-0 records.</summary>
-        public static List<GedcomNode> ReadFile(string path, bool addSpaceToConc, Action<long, long> progress)
+        /// <summary>Reads a file into its level-0 records; stops early when a progress tick answers false.</summary>
+        public static List<GedcomNode> ReadFile(string path, bool addSpaceToConc, Func<long, long, bool> progress)
         {
             List<GedcomNode> records = new List<GedcomNode>();
             List<GedcomNode> stack = new List<GedcomNode>();
             string[] lines = File.ReadAllLines(path, Encoding.UTF8);
             for (int i = 0; i < lines.Length; i++)
             {
-                if (progress != null && (i % 100 == 0 || i == lines.Length - 1)) progress(i + 1, lines.Length);
+                if (progress != null && (i % 100 == 0 || i == lines.Length - 1) && !progress(i + 1, lines.Length)) break;
                 GedcomNode node = ParseLine(lines[i].TrimStart('\uFEFF'));
                 if (node == null) continue;
                 while (stack.Count > 0 && stack[stack.Count - 1].Level >= node.Level) stack.RemoveAt(stack.Count - 1);

@@ -66,11 +66,21 @@ public class ReaderTests
     [Fact]
     public void CancelStopsTheBuildAtTheNextCheck()
     {
-        using (TestSite site = new TestSite())
+        string longFile = Header + string.Concat(Enumerable.Range(1, 40000).Select(i => "0 @I" + i + "@ INDI\n1 NAME A /B/\n"));
+        using (TestSite site = new TestSite(longFile))
         {
             GedReader reader = new GedReader(site.Project(), new LocalApplication(), site.Gedcom);
-            reader.StatusMessage += (s, e) => { if (e.IsProgress) reader.Cancel = true; };
+            int readingTicksAfterCancel = 0;
+            string last = null;
+            reader.StatusMessage += (s, e) =>
+            {
+                last = e.Message;
+                if (reader.Cancel && e.Message.StartsWith("Reading line")) readingTicksAfterCancel++;
+                if (e.IsProgress) reader.Cancel = true;
+            };
             Assert.True(reader.ProcessGedComFile(site.Gedcom, true));
+            Assert.InRange(readingTicksAfterCancel, 0, 1);
+            Assert.Equal("Cancelled by the user.", last);
             Assert.Empty(reader.MyIndividuals);
             reader.SaveAsHTM();
             Assert.False(site.Exists("index.html"));
