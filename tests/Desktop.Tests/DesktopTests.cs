@@ -115,4 +115,23 @@ public class DesktopTests
             Assert.Contains("About Uncle GED", about.Text);
         }
     }
+
+    [Fact]
+    public void HelpContentsHandsTheViewerTheBuiltGuide()
+    {
+        using (TestSite site = new TestSite())
+        using (MainForm form = new MainForm(Path.Combine(site.Folder, "help.ugproj")))
+        {
+            string viewer = Path.Combine(site.Folder, "viewer"), record = Path.Combine(site.Folder, "shown.txt");
+            File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > " + record + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+            form.Show();
+            Click(form, "contentsToolStripMenuItem_Click");
+            for (int i = 0; i < 50 && !File.Exists(record); i++) System.Threading.Thread.Sleep(100);
+            string shown = File.ReadAllText(record).Trim();
+            Assert.Equal(Path.Combine(FolderMethods.GetAppPath(), "UncleGED.chm"), shown);
+            Assert.True(File.Exists(shown));
+        }
+    }
 }
