@@ -128,7 +128,7 @@ public class DesktopTests
             Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
             form.Show();
             Click(form, "contentsToolStripMenuItem_Click");
-            for (int i = 0; i < 50 && !File.Exists(record); i++) System.Threading.Thread.Sleep(100);
+            for (int i = 0; i < 50 && (!File.Exists(record) || new FileInfo(record).Length == 0); i++) System.Threading.Thread.Sleep(100);
             string shown = File.ReadAllText(record).Trim();
             Assert.Equal(Path.Combine(FolderMethods.GetAppPath(), "UncleGED.chm"), shown);
             Assert.True(File.Exists(shown));
