@@ -32,6 +32,7 @@ namespace UGed
             double TotalTime;
             UGedProject configSettings = new UGedProject();
             LocalApplication uged = new LocalApplication();
+            bool cfgLoaded = false;
 
             string appPath = FolderMethods.GetAppPath();
             string strLogFile = appPath + "\\uged.log";
@@ -400,6 +401,7 @@ namespace UGed
                     Tools.Logit("Reading Configuration from...");
                     Tools.Logit(cfgFile);
                     configSettings = LoadXmlSettings(cfgFile);
+                    cfgLoaded = configSettings != null;
                 }
 
                 // now that we have the basics filled out, apply the individual switches as command line arguments /c is done...
@@ -443,7 +445,7 @@ namespace UGed
                         goto ExitProc;
                     }
 
-                    EndTime = System.DateTime.Now.TimeOfDay;
+                    EndTime = System.DateTime.Now - startDateTime.Date;
                     TotalTime = EndTime.TotalSeconds - StartTime.TotalSeconds;
                     Tools.Logit("Total time to process: " + TotalTime.ToString() + " seconds");
                 }
@@ -462,7 +464,9 @@ namespace UGed
 
             try
             {
-                 SaveXmlSettings(cfgFile, configSettings);
+                 // A config file named by /c is written back only once it has been read.
+                 if (configSettings != null && (cfgLoaded || cfgFile == "_default.ugproj"))
+                     SaveXmlSettings(cfgFile, configSettings);
             }
             catch {}
              
@@ -558,10 +562,11 @@ namespace UGed
         public static UGedProject LoadXmlSettings(string sXmlConfig)
         {
             UGedProject retVal;
+            FileStream fileRead = null;
             try
             {
                 XmlSerializer reader = new XmlSerializer(typeof(UGedProject));
-                FileStream fileRead = new FileStream(sXmlConfig, FileMode.Open);
+                fileRead = new FileStream(sXmlConfig, FileMode.Open);
                 retVal = (UGedProject) reader.Deserialize(fileRead);
                 fileRead.Close();
                 fileRead = null;
@@ -571,6 +576,7 @@ namespace UGed
             }
             catch
             {
+                if (fileRead != null) fileRead.Close();
                 retVal = null;
                 return retVal;
             }

@@ -134,4 +134,25 @@ public class CommandLineTests
             Assert.Contains("<title>From The Project File</title>", site.Page("index.htm"));
         }
     }
+
+    [Fact]
+    public void ConfigFileIsKeptWhenItIsNotRead()
+    {
+        using (TestSite site = new TestSite())
+        {
+            string mine = Path.Combine(site.Folder, "mine.ugproj");
+            UGedProject project = site.Project();
+            project.MaxIndPerPage = 25;
+            using (FileStream fs = File.Create(mine))
+                new XmlSerializer(typeof(UGedProject)).Serialize(fs, project);
+            string output;
+            Assert.Equal(0, Run(site, out output, "/cmine.ugproj", "/?"));
+            Assert.Equal(25, SavedProject(site, "mine.ugproj").MaxIndPerPage);
+
+            File.WriteAllText(mine, "<UGedProject><MaxIndPerPage>25");
+            Assert.Equal(-1, Run(site, out output, "/f" + site.Gedcom, "/cmine.ugproj"));
+            Assert.Contains("Error Processing XML config file!", output);
+            Assert.Equal("<UGedProject><MaxIndPerPage>25", File.ReadAllText(mine));
+        }
+    }
 }
