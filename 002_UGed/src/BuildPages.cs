@@ -182,6 +182,7 @@ namespace UGed
         private void btnStartBuild_Click(object sender, EventArgs e)
         {
             btnStartBuild.Enabled = false;
+            m_DidCancel = false;
             txtStats.Visible = false;
             btnViewPages.Enabled = false;
 
@@ -216,8 +217,8 @@ namespace UGed
             btnStartBuild.Enabled = true;
         }
         /// <summary>
-        /// During a build this only sets flags and the reader stops at its next check. Otherwise it
-        /// closes the dialog, and the button's DialogResult of No becomes the result.
+        /// During a build this only sets flags, the dialog stays open and the reader stops at its
+        /// next check. Otherwise it closes the dialog with a result of Cancel.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
@@ -347,7 +348,7 @@ namespace UGed
                     theURL.StartInfo.FileName = m_UGProj.HtmlPath + @"\index.htm";
                 }
                 // Only a file-not-found or access-denied error gives a hint. Any other Win32 error
-                // leaves the handler with no message.
+                // shows its own message.
                 theURL.StartInfo.CreateNoWindow = true;
                 theURL.Start();
                 Close();
@@ -363,6 +364,11 @@ namespace UGed
                 else if (ex.NativeErrorCode == ERROR_ACCESS_DENIED)
                 {
                     MessageBox.Show(String.Format(ex.Message + ". You do not have permission to view this file."));
+                    return;
+                }
+                else
+                {
+                    MessageBox.Show(String.Format(ex.Message + "."));
                     return;
                 }
             }
@@ -442,7 +448,7 @@ namespace UGed
             // 
             // btnCancel
             // 
-            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.No;
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnCancel.Location = new System.Drawing.Point(311, 268);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);

@@ -28,7 +28,7 @@ namespace UGed
 
         /// <summary>
         /// Never fails from the caller's view. If the file is missing or does not deserialize, a
-        /// default project is returned and written over that path.
+        /// default project is returned; it is written to that path only when no file is there.
         /// </summary>
         public static UGedProject LoadProject(string projectFile)
         {
@@ -54,9 +54,10 @@ namespace UGed
                 if (fs != null) fs.Close();
                 //create a new project file.
                 retProject = new UGedProject();
-                // This overwrites an unreadable file with defaults, so whatever it held is lost.
-                // It runs outside the try, so a failed write throws to the caller.
-                SaveProject(projectFile, retProject);
+                // An existing file that cannot be read is left as it is. The write runs outside
+                // the try, so a failed write throws to the caller.
+                if (!File.Exists(projectFile))
+                    SaveProject(projectFile, retProject);
             }
             return retProject;
         }
@@ -95,9 +96,10 @@ namespace UGed
                 if (fs != null) fs.Close();
                 //create a new settings file.
                 retSettings = new LocalApplication();
-                // As with projects, a corrupt settings file is replaced by defaults, and a failed
-                // write is not caught.
-                SaveSettings(SettingsFile, retSettings);
+                // As with projects, only a missing settings file is written with defaults, and a
+                // failed write is not caught.
+                if (!File.Exists(SettingsFile))
+                    SaveSettings(SettingsFile, retSettings);
             }
             return retSettings;
         }

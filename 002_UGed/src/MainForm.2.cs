@@ -75,7 +75,7 @@ private void GetSettings()
     m_UGProj.UseBanner = chkBanner.Checked;
     m_UGProj.Privacy = (chkPrivate.Checked);
     // Int32.Parse throws on non-numeric or out-of-range text. txtFirstFamily_TextChanged resets
-    // non-numeric text to "0", but a number too large for Int32 still reaches this call.
+    // any text that is not a whole Int32 to "0" before it reaches this call.
     m_UGProj.FirstFamily = Int32.Parse(txtFirstFamily.Text);
 
     m_UGProj.DoCompileHtml = (chkDoCompileHtml.Checked);
@@ -263,9 +263,8 @@ private void openMenuItem_Click(object sender, EventArgs e)
             m_UGProj = ConfigReader.LoadProject(m_ProjectFile);
             this.txtProjectName.Text = m_UGProj.ProjectName;
             DisplaySettings();
+            m_DidSave = true;
         }
-        // This is set even when the dialog is cancelled.
-        m_DidSave = true;
 }	// ...private void openMenuItem_Click(object sender, EventArgs e)
 
 private void contentsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -287,7 +286,7 @@ private void DoShowHelp()
     catch (Win32Exception w)
     {
         // Native error 2 means the file was not found, and 5 means access was denied. Other Win32
-        // errors are caught but nothing is shown for them.
+        // errors show their own message.
         if (w.NativeErrorCode == 2)
         {
             MessageBox.Show(String.Format(w.Message + "."));
@@ -295,6 +294,10 @@ private void DoShowHelp()
         else if (w.NativeErrorCode == 5)
         {
             MessageBox.Show(String.Format(w.Message + ". You do not have permission to view this file."));
+        }
+        else
+        {
+            MessageBox.Show(String.Format(w.Message + "."));
         }
     }
     catch (Exception e1)
@@ -307,6 +310,7 @@ private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
 {
     AboutBox1 aboutDialog = new AboutBox1();
     aboutDialog.ShowDialog();
+    aboutDialog.Dispose();
 }	// ...private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
 
 private void newMenuItem_Click(object sender, EventArgs e)
@@ -339,9 +343,9 @@ private void newMenuItem_Click(object sender, EventArgs e)
 
         private void txtFirstFamily_TextChanged(object sender, EventArgs e)
         {
-            // Any non-numeric entry, including an empty box, is replaced with "0", so GetSettings
-            // can parse the text as a number.
-            if (!Microsoft.VisualBasic.Information.IsNumeric(this.txtFirstFamily.Text))
+            // Any entry that is not a whole Int32, including an empty box, is replaced with "0", so
+            // GetSettings can parse the text as a number.
+            if (!Int32.TryParse(this.txtFirstFamily.Text, out int firstFamily))
             {
                 this.txtFirstFamily.Text = "0";            
             }
@@ -458,6 +462,10 @@ private void DoViewPages()
         {
             MessageBox.Show(String.Format(w.Message + ". You do not have permission to view this file."));
         }
+        else
+        {
+            MessageBox.Show(String.Format(w.Message + "."));
+        }
     }
     catch (Exception e1)
     {
@@ -496,6 +504,10 @@ private void DoViewLog()
         else if (w.NativeErrorCode == 5)
         {
             MessageBox.Show(String.Format(w.Message + ". You do not have permission to view this file."));
+        }
+        else
+        {
+            MessageBox.Show(String.Format(w.Message + "."));
         }
     }
     catch (Exception e1)
@@ -557,6 +569,10 @@ private void tagToTextToolStripMenuItem_Click(object sender, EventArgs e)
         else if (w.NativeErrorCode == 5)
         {
             MessageBox.Show(String.Format(w.Message + ". You do not have permission to view this file."));
+        }
+        else
+        {
+            MessageBox.Show(String.Format(w.Message + "."));
         }
     }
     catch (Exception e1)

@@ -2097,8 +2097,8 @@ namespace UGed
 			m_UGProj.UseBackground = chkBackground.Checked;
 			m_UGProj.UseBanner = chkBanner.Checked;
 			m_UGProj.Privacy = chkPrivate.Checked;
-			// This parse relies on txtFirstFamily_TextChanged having replaced non-numeric text
-			// with "0".
+			// This parse relies on txtFirstFamily_TextChanged having replaced any text that is not
+			// a whole int with "0".
 			m_UGProj.FirstFamily = int.Parse(txtFirstFamily.Text);
 			m_UGProj.DoCompileHtml = chkDoCompileHtml.Checked;
 			m_UGProj.HtmlHelpCompiler = txtHtmlHelpCompiler.Text;
@@ -2215,8 +2215,8 @@ namespace UGed
 				m_UGProj = ConfigReader.LoadProject(m_ProjectFileName);
 				txtProjectName.Text = m_UGProj.ProjectName;
 				DisplaySettings();
+				m_DidSave = true;
 			}
-			m_DidSave = true;
 		}
 
 		/// <summary>
@@ -2236,8 +2236,8 @@ namespace UGed
 			}
 			catch (System.ComponentModel.Win32Exception winex)
 			{
-				// Only file-not-found and access-denied get a message here. Other Win32 error
-				// codes are caught and show nothing.
+				// File-not-found and access-denied get a hint here. Other Win32 error codes show
+				// their own message.
 				if (winex.NativeErrorCode == ERROR_FILE_NOT_FOUND)
 				{
 					MessageBox.Show(String.Format(winex.Message + ".", winex.NativeErrorCode));
@@ -2245,6 +2245,10 @@ namespace UGed
 				else if (winex.NativeErrorCode == ERROR_ACCESS_DENIED)
 				{
 					MessageBox.Show(String.Format(winex.Message + ". You do not have permission to view this file.", winex.NativeErrorCode));
+				}
+				else
+				{
+					MessageBox.Show(String.Format(winex.Message + ".", winex.NativeErrorCode));
 				}
 			}
 			catch (System.Exception ex)
@@ -2257,6 +2261,7 @@ namespace UGed
 		{
 			AboutBox1 abt = new AboutBox1();
 			abt.ShowDialog();
+			abt.Dispose();
 		}
 
 		/// <summary>
@@ -2287,11 +2292,12 @@ namespace UGed
 			}
 		}
 		/// <summary>
-		/// Any text that is not numeric, including an empty box, is reset to "0" as the user types.
+		/// Any text that is not a whole int, including an empty box, is reset to "0" as the user
+		/// types.
 		/// </summary>
 		private void txtFirstFamily_TextChanged(object sender, EventArgs e)
 		{
-			if (!Microsoft.VisualBasic.Information.IsNumeric(txtFirstFamily.Text))
+			if (!int.TryParse(txtFirstFamily.Text, out int firstFamily))
 			{
 				txtFirstFamily.Text = "0";
 			}

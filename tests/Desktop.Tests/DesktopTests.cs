@@ -61,6 +61,8 @@ public class DesktopTests
                 TextBox firstFamily = Field<TextBox>(form, "txtFirstFamily");
                 firstFamily.Text = "x1";
                 Assert.Equal("0", firstFamily.Text);
+                firstFamily.Text = "1.5";
+                Assert.Equal("0", firstFamily.Text);
                 firstFamily.Text = "7";
                 Field<CheckBox>(form, "chkExcludeIndvidualsBornAfter").Checked = true;
                 form.chkPrivate.Checked = true;
@@ -79,6 +81,13 @@ public class DesktopTests
                 Assert.True(form.chkPrivate.Checked);
                 Assert.Equal(7, form.Project.FirstFamily);
             }
+            File.WriteAllText(file, "<UGedProject><MainPageTitle>Round Trip");
+            using (MainForm form = new MainForm(file))
+            {
+                form.Show();
+                Assert.Equal(new UGedProject().MainPageTitle, form.txtMainPageTitle.Text);
+            }
+            Assert.Equal("<UGedProject><MainPageTitle>Round Trip", File.ReadAllText(file));
         }
     }
 
@@ -93,6 +102,7 @@ public class DesktopTests
                 dialog.Show();
                 dialog.txtMainPageTitle.Text = "From Options";
                 Field<TextBox>(dialog, "txtFamFilePrefix").Text = "F";
+                Field<TextBox>(dialog, "txtFirstFamily").Text = "99999999999";
                 Field<RadioButton>(dialog, "_optLocEstimated_2").Checked = true;
                 Click(dialog, "closeToolStripMenuItem_Click");
                 Assert.False(dialog.Visible);
@@ -101,6 +111,7 @@ public class DesktopTests
             UGedProject saved = Load(file);
             Assert.Equal("From Options", saved.MainPageTitle);
             Assert.Equal("f__", saved.FamFilePrefix);
+            Assert.Equal(0, saved.FirstFamily);
             Assert.Equal((int)UGedProject.EstimatedLocationMethod.ListAtEnd, saved.LocEstimateMethod);
         }
     }
