@@ -26,12 +26,12 @@ namespace UGed
             int RetVal = 0;
             bool b_AcceptDefaults = false;
             StringFunctions obStr = new StringFunctions();
-            GedReader calc;
+            GedReader gedReader;
             TimeSpan StartTime;
             TimeSpan EndTime;
             double TotalTime;
             UGedProject configSettings = new UGedProject();
-            LocalApplication uged = new LocalApplication();
+            LocalApplication localSettings = new LocalApplication();
             bool cfgLoaded = false;
 
             string appPath = FolderMethods.GetAppPath();
@@ -43,9 +43,8 @@ namespace UGed
             Trace.AutoFlush = true;
             
 
-            configSettings = new UGedProject();
             // load settings from file...
-            uged = ConfigReader.LoadSettings(appPath + "\\projects.cfg");
+            localSettings = ConfigReader.LoadSettings(appPath + "\\projects.cfg");
 
             Console.Write(FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).ProductName + " - Ver. " + Assembly.GetExecutingAssembly().GetName().Version.ToString());
 #if DEBUG
@@ -412,31 +411,31 @@ namespace UGed
                     Tools.Logit("Processing " + gedcomFile);
                     DateTime startDateTime = System.DateTime.Now;
                     StartTime = startDateTime.TimeOfDay;
-                    calc = new GedReader(configSettings, uged, gedcomFile, b_AcceptDefaults);
-                    calc.StatusMessage += new StatusMessageEventHandler(GedReader_StatusMessage);
+                    gedReader = new GedReader(configSettings, localSettings, gedcomFile, b_AcceptDefaults);
+                    gedReader.StatusMessage += new StatusMessageEventHandler(GedReader_StatusMessage);
 
-                    if  ( calc.ProcessGedComFile(gedcomFile, true))
+                    if  ( gedReader.ProcessGedComFile(gedcomFile, true))
                     {
  
                         // estimate alive or dead status
                         if (configSettings.DoDateEstimation)
                         {
-                            calc.EstimateBirthDates();
+                            gedReader.EstimateBirthDates();
                         }
 
                         if (configSettings.DoDateEstimation)
                         {
                             Tools.Logit("Saving estimated dates listing file...");
-                            calc.SaveEstimatedDatesList();
+                            gedReader.SaveEstimatedDatesList();
                         }
 
                         // remove living individuals from recent chronology based on the birth cut-off date
                         if (configSettings.ExcludeLivingIndividualsAfterBirthCutOff)
                         {
-                            calc.ExcludeLivingIndividuals();
+                            gedReader.ExcludeLivingIndividuals();
                         }
 
-                        calc.SaveAsHTM();
+                        gedReader.SaveAsHTM();
 
                     }
                     else
@@ -569,16 +568,13 @@ namespace UGed
                 fileRead = new FileStream(sXmlConfig, FileMode.Open);
                 retVal = (UGedProject) reader.Deserialize(fileRead);
                 fileRead.Close();
-                fileRead = null;
-                reader = null;
 
                 return retVal;
             }
             catch
             {
                 if (fileRead != null) fileRead.Close();
-                retVal = null;
-                return retVal;
+                return null;
             }
         }
 		#endregion
@@ -607,9 +603,7 @@ namespace UGed
                 XmlSerializer reader = new XmlSerializer(typeof(UGedProject));
                 using (FileStream fileRead = new FileStream(projectFile, FileMode.Open))
                 {
-                    var retVal = (UGedProject)reader.Deserialize(fileRead);
-
-                    return retVal;
+                    return (UGedProject)reader.Deserialize(fileRead);
                 }
 
             }
@@ -640,9 +634,7 @@ namespace UGed
                 XmlSerializer reader = new XmlSerializer(typeof(LocalApplication));
                 using (FileStream fileRead = new FileStream(SettingsFile, FileMode.Open))
                 {
-                    var retVal = (LocalApplication)reader.Deserialize(fileRead);
-
-                    return retVal;
+                    return (LocalApplication)reader.Deserialize(fileRead);
                 }
 
             }

@@ -194,8 +194,7 @@ namespace UGed
                 // the reader polls. The statistics are skipped then.
                 if (m_DidCancel == false)
                 {
-                    string theStats = GetStats();
-                    txtStats.Text = theStats;
+                    txtStats.Text = GetStats();
                     btnViewPages.Enabled = true;
                     txtStats.Visible = true;
                     txtStats.BringToFront();

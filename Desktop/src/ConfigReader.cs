@@ -33,7 +33,7 @@ namespace UGed
         public static UGedProject LoadProject(string projectFile)
         {
 
-            UGedProject retProject = default(UGedProject);
+            UGedProject retProject;
             FileStream fs = null;
             try
             {
@@ -47,7 +47,6 @@ namespace UGed
                 retProject = (UGedProject)x.Deserialize(XmlReader.Create(fs, readerSettings));
                 fs.Close();
                 fs = null;
-                x = null;
             }
             catch
             {
@@ -89,7 +88,6 @@ namespace UGed
                 retSettings = (LocalApplication)x.Deserialize(XmlReader.Create(fs, readerSettings));
                 fs.Close();
                 fs = null;
-                x = null;
             }
             catch
             {
