@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
+using UncleGED.Application;
 
 namespace UGed
 {
@@ -36,9 +37,9 @@ private void GetSettings()
 
     // The three radio buttons set the method to 0, 1 or 2. If none is checked, the previous value
     // stays.
-    if (_optLocEstimated_0.Checked) m_UGProj.LocEstimateMethod = 0;
-    if (_optLocEstimated_1.Checked) m_UGProj.LocEstimateMethod = 1;
-    if (_optLocEstimated_2.Checked) m_UGProj.LocEstimateMethod = 2;
+    if (_optLocEstimated_0.Checked) m_UGProj.LocEstimateMethod = (int)UGedProject.EstimatedLocationMethod.ListByState;
+    if (_optLocEstimated_1.Checked) m_UGProj.LocEstimateMethod = (int)UGedProject.EstimatedLocationMethod.TreatAsNormal;
+    if (_optLocEstimated_2.Checked) m_UGProj.LocEstimateMethod = (int)UGedProject.EstimatedLocationMethod.ListAtEnd;
 
     m_UGProj.BackgroundFile = txtBackgroundImage.Text;
     m_UGProj.BannerFile = txtBannerImage.Text;
@@ -94,8 +95,8 @@ private void GetSettings()
     m_UGProj.AddSpaceToConc = (chkAddSpaceToConc.Checked);
 
     // PageFileExtension 0 means ".html" and 1 means ".htm"; DoViewPages relies on this mapping.
-    if (optPageExtensionHtml.Checked) m_UGProj.PageFileExtension = 0;
-    else m_UGProj.PageFileExtension = 1;
+    if (optPageExtensionHtml.Checked) m_UGProj.PageFileExtension = UncleGED.GedReader.PageExtType.ext_html;
+    else m_UGProj.PageFileExtension = UncleGED.GedReader.PageExtType.ext_htm;
 
     if (optFamilyPages.Checked) m_UGProj.PageStyle = 0;
     else m_UGProj.PageStyle = 1;
@@ -287,11 +288,11 @@ private void DoShowHelp()
     {
         // Native error 2 means the file was not found, and 5 means access was denied. Other Win32
         // errors show their own message.
-        if (w.NativeErrorCode == 2)
+        if (w.NativeErrorCode == ERROR_FILE_NOT_FOUND)
         {
             MessageBox.Show(String.Format(w.Message + "."));
         }
-        else if (w.NativeErrorCode == 5)
+        else if (w.NativeErrorCode == ERROR_ACCESS_DENIED)
         {
             MessageBox.Show(String.Format(w.Message + ". You do not have permission to view this file."));
         }
@@ -439,7 +440,7 @@ private void DoViewPages()
     {
         // Opens index.html or index.htm in HtmlPath through the shell's default handler for that
         // file type.
-        if (m_UGProj.PageFileExtension == 0)
+        if (m_UGProj.PageFileExtension == UncleGED.GedReader.PageExtType.ext_html)
         {
             lProcess.StartInfo.FileName = m_UGProj.HtmlPath + @"\index.html";
         }
@@ -454,11 +455,11 @@ private void DoViewPages()
     }
     catch (Win32Exception w)
     {
-        if (w.NativeErrorCode == 2)
+        if (w.NativeErrorCode == ERROR_FILE_NOT_FOUND)
         {
             MessageBox.Show(String.Format(w.Message + ". Check the HTML path setting."));
         }
-        else if (w.NativeErrorCode == 5)
+        else if (w.NativeErrorCode == ERROR_ACCESS_DENIED)
         {
             MessageBox.Show(String.Format(w.Message + ". You do not have permission to view this file."));
         }
@@ -497,11 +498,11 @@ private void DoViewLog()
     }
     catch (Win32Exception w)
     {
-        if (w.NativeErrorCode == 2)
+        if (w.NativeErrorCode == ERROR_FILE_NOT_FOUND)
         {
             MessageBox.Show(String.Format(w.Message + ". Check the HTML path setting."));
         }
-        else if (w.NativeErrorCode == 5)
+        else if (w.NativeErrorCode == ERROR_ACCESS_DENIED)
         {
             MessageBox.Show(String.Format(w.Message + ". You do not have permission to view this file."));
         }
@@ -562,11 +563,11 @@ private void tagToTextToolStripMenuItem_Click(object sender, EventArgs e)
     }
     catch (Win32Exception w)
     {
-        if (w.NativeErrorCode == 2)
+        if (w.NativeErrorCode == ERROR_FILE_NOT_FOUND)
         {
             MessageBox.Show(String.Format(w.Message + ". Check the HTML path setting."));
         }
-        else if (w.NativeErrorCode == 5)
+        else if (w.NativeErrorCode == ERROR_ACCESS_DENIED)
         {
             MessageBox.Show(String.Format(w.Message + ". You do not have permission to view this file."));
         }

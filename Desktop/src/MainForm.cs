@@ -454,9 +454,9 @@ namespace UGed
 			chkLocDisplayEvents.Checked = m_UGProj.LocDisplayEventDates;
 			// Only 0, 1 and 2 select a button. Any other stored method leaves the radio buttons as
 			// the designer set them.
-			if (m_UGProj.LocEstimateMethod == 0) _optLocEstimated_0.Checked = true;
-			if (m_UGProj.LocEstimateMethod == 1) _optLocEstimated_1.Checked = true;
-			if (m_UGProj.LocEstimateMethod == 2) _optLocEstimated_2.Checked = true;
+			if (m_UGProj.LocEstimateMethod == (int)UGedProject.EstimatedLocationMethod.ListByState) _optLocEstimated_0.Checked = true;
+			if (m_UGProj.LocEstimateMethod == (int)UGedProject.EstimatedLocationMethod.TreatAsNormal) _optLocEstimated_1.Checked = true;
+			if (m_UGProj.LocEstimateMethod == (int)UGedProject.EstimatedLocationMethod.ListAtEnd) _optLocEstimated_2.Checked = true;
 			chkCreateOccupationsPage.Checked = m_UGProj.CreateOccupationsPage;
 			chkIgnoreOccupations.Checked = m_UGProj.IgnoreOccupations;
 			chkOccLocEqualsOccText.Checked = m_UGProj.OccLocEqualsOccText;
@@ -495,7 +495,7 @@ namespace UGed
 			chkAddSpaceToConc.Checked = m_UGProj.AddSpaceToConc;
 			// 0 selects the .html extension, and every other value, including negatives, selects
 			// .htm.
-			if (m_UGProj.PageFileExtension == 0)
+			if (m_UGProj.PageFileExtension == UncleGED.GedReader.PageExtType.ext_html)
 				optPageExtensionHtml.Checked = true;
 			else
 				optPageExtensionHtm.Checked = true;
