@@ -1974,7 +1974,7 @@ namespace UGed
 			txtEmail.Text = m_UGProj.AuthorsEmail;
 			txtAuthorsURL.Text = m_UGProj.AuthorsUrl;
 			chkCreateChronoPage.Checked = m_UGProj.CreateChronoPage;
-			nudChronoCutoff.Value = (decimal)m_UGProj.ChronoCutOff;
+			nudChronoCutoff.Value = m_UGProj.ChronoCutOff;
 			txtFamFilePrefix.Text = m_UGProj.FamFilePrefix;
 			chkSurnamesAllCaps.Checked = m_UGProj.SurnamesAllCaps;
 			chkChronoLinks.Checked = m_UGProj.ChronoLinks;
@@ -2011,25 +2011,25 @@ namespace UGed
             // A NumericUpDown throws if Value is set outside Minimum..Maximum, so the stored
             // cut-off is clamped to 1..120 first. The clamped value is also written back into the
             // project, so a later save keeps it. For example, 150 becomes 120 and 0 becomes 1.
-            if ((decimal)m_UGProj.BirthCutOffYears > nudBirthCutOffYears.Maximum) 
+            if (m_UGProj.BirthCutOffYears > nudBirthCutOffYears.Maximum) 
             { 
                 m_UGProj.BirthCutOffYears = (Int32)nudBirthCutOffYears.Maximum; 
             }
-            if ((decimal)m_UGProj.BirthCutOffYears < nudBirthCutOffYears.Minimum) 
+            if (m_UGProj.BirthCutOffYears < nudBirthCutOffYears.Minimum) 
             { 
                 m_UGProj.BirthCutOffYears = (Int32)nudBirthCutOffYears.Minimum; 
             }
-            nudBirthCutOffYears.Value = (decimal)m_UGProj.BirthCutOffYears;
+            nudBirthCutOffYears.Value = m_UGProj.BirthCutOffYears;
             chkDoDateEstimation.Checked = m_UGProj.DoDateEstimation;
             // These assignments are not clamped. A stored value outside a control's range raises
             // an exception here.
-            nudMaxLivingAge.Value = (decimal)m_UGProj.MaxLivingAge;
-            nudMinMarrAge.Value = (decimal)m_UGProj.MinMarrAge;
-            nudMinChildBirth.Value = (decimal)m_UGProj.MinChildBirth;
-            nudMaxChildBirth.Value = (decimal)m_UGProj.MaxChildBirth;
-            nudAbtEquals.Value = (decimal)m_UGProj.AboutEquals;
-            nudMaxAgeDif.Value = (decimal)m_UGProj.MaxAgeDifference;
-            nudMaxIterations.Value = (decimal)m_UGProj.MaxIterations;
+            nudMaxLivingAge.Value = m_UGProj.MaxLivingAge;
+            nudMinMarrAge.Value = m_UGProj.MinMarrAge;
+            nudMinChildBirth.Value = m_UGProj.MinChildBirth;
+            nudMaxChildBirth.Value = m_UGProj.MaxChildBirth;
+            nudAbtEquals.Value = m_UGProj.AboutEquals;
+            nudMaxAgeDif.Value = m_UGProj.MaxAgeDifference;
+            nudMaxIterations.Value = m_UGProj.MaxIterations;
         }
 
 		/// <summary>
@@ -2056,15 +2056,15 @@ namespace UGed
 			// method is kept.
 			if (_optLocEstimated_0.Checked)
 			{
-				m_UGProj.LocEstimateMethod = (Int16)UGedProject.EstimatedLocationMethod.ListByState;
+				m_UGProj.LocEstimateMethod = (int)UGedProject.EstimatedLocationMethod.ListByState;
 			}
 			if (_optLocEstimated_1.Checked)
 			{
-				m_UGProj.LocEstimateMethod = (Int16)UGedProject.EstimatedLocationMethod.TreatAsNormal;
+				m_UGProj.LocEstimateMethod = (int)UGedProject.EstimatedLocationMethod.TreatAsNormal;
 			}
 			if (_optLocEstimated_2.Checked)
 			{
-				m_UGProj.LocEstimateMethod = (Int16)UGedProject.EstimatedLocationMethod.ListAtEnd;
+				m_UGProj.LocEstimateMethod = (int)UGedProject.EstimatedLocationMethod.ListAtEnd;
 			}
 			m_UGProj.BackgroundFile = txtBackgroundImage.Text;
 			m_UGProj.BannerFile = txtBannerImage.Text;
