@@ -69,30 +69,30 @@ private void GetSettings()
     m_UGProj.CreateStatsPage = chkCreateStatsPage.Checked;
     m_UGProj.DisplayMRIN = chkDisplayMRIN.Checked;
     m_UGProj.DisplayRIN = chkDisplayRIN.Checked;
-    m_UGProj.ExcludeNotes = (chkExcludeNotes.Checked);
+    m_UGProj.ExcludeNotes = chkExcludeNotes.Checked;
     m_UGProj.AddSurnameCount = chkSurnameCount.Checked;
     m_UGProj.SurnamesAllCaps = chkSurnamesAllCaps.Checked;
     m_UGProj.UseBackground = chkBackground.Checked;
     m_UGProj.UseBanner = chkBanner.Checked;
-    m_UGProj.Privacy = (chkPrivate.Checked);
+    m_UGProj.Privacy = chkPrivate.Checked;
     // Int32.Parse throws on non-numeric or out-of-range text. txtFirstFamily_TextChanged resets
     // any text that is not a whole Int32 to "0" before it reaches this call.
     m_UGProj.FirstFamily = Int32.Parse(txtFirstFamily.Text);
 
-    m_UGProj.DoCompileHtml = (chkDoCompileHtml.Checked);
-    m_UGProj.HtmlHelpCompiler = (txtHtmlHelpCompiler.Text);
+    m_UGProj.DoCompileHtml = chkDoCompileHtml.Checked;
+    m_UGProj.HtmlHelpCompiler = txtHtmlHelpCompiler.Text;
     m_UGProj.ExcludeLivingIndividualsAfterBirthCutOff = chkExcludeIndvidualsBornAfter.Checked;
-    m_UGProj.BirthCutOffYears = ((int)nudBirthCutOffYears.Value);
+    m_UGProj.BirthCutOffYears = (int)nudBirthCutOffYears.Value;
     m_UGProj.DoDateEstimation = chkDoDateEstimation.Checked;
-    m_UGProj.MaxLivingAge = ((int)nudMaxLivingAge.Value);
-    m_UGProj.MinMarrAge = ((int)nudMinMarrAge.Value);
-    m_UGProj.MinChildBirth = ((int)nudMinChildBirth.Value);
-    m_UGProj.MaxChildBirth = ((int)nudMaxChildBirth.Value);
-    m_UGProj.AboutEquals = ((int)nudAbtEquals.Value);
-    m_UGProj.MaxAgeDifference = ((int)nudMaxAgeDif.Value);
-    m_UGProj.MaxIterations = ((int)nudMaxIterations.Value);
-    m_UGProj.DaysRecent = ((int)nudDaysRecent.Value);
-    m_UGProj.AddSpaceToConc = (chkAddSpaceToConc.Checked);
+    m_UGProj.MaxLivingAge = (int)nudMaxLivingAge.Value;
+    m_UGProj.MinMarrAge = (int)nudMinMarrAge.Value;
+    m_UGProj.MinChildBirth = (int)nudMinChildBirth.Value;
+    m_UGProj.MaxChildBirth = (int)nudMaxChildBirth.Value;
+    m_UGProj.AboutEquals = (int)nudAbtEquals.Value;
+    m_UGProj.MaxAgeDifference = (int)nudMaxAgeDif.Value;
+    m_UGProj.MaxIterations = (int)nudMaxIterations.Value;
+    m_UGProj.DaysRecent = (int)nudDaysRecent.Value;
+    m_UGProj.AddSpaceToConc = chkAddSpaceToConc.Checked;
 
     // PageFileExtension 0 means ".html" and 1 means ".htm"; DoViewPages relies on this mapping.
     if (optPageExtensionHtml.Checked) m_UGProj.PageFileExtension = UncleGED.GedReader.PageExtType.ext_html;
@@ -111,41 +111,41 @@ private void GetSettings()
     m_UGProj.OccupationsPageText = new UncleGED.Application.CDATA(txtOccupationsPageText.Text);
     m_UGProj.SurnamesPageText = new UncleGED.Application.CDATA(txtSurnamesPageText.Text);
 
-    m_UGProj.IndiIndexPageTitle = (txtIndiIndexPageTitle.Text);
-    m_UGProj.StatsPageTitle = (txtStatsPageTitle.Text);
-    m_UGProj.ChronoPageTitle  = (txtChronoPageTitle.Text);
-    m_UGProj.LocationsPageTitle = (txtLocationsPageTitle.Text);
-    m_UGProj.OccupationsPageTitle = (txtOccupationsPageTitle.Text);
-    m_UGProj.SurnamesPageTitle = (txtSurnamesPageTitle.Text);
+    m_UGProj.IndiIndexPageTitle = txtIndiIndexPageTitle.Text;
+    m_UGProj.StatsPageTitle = txtStatsPageTitle.Text;
+    m_UGProj.ChronoPageTitle  = txtChronoPageTitle.Text;
+    m_UGProj.LocationsPageTitle = txtLocationsPageTitle.Text;
+    m_UGProj.OccupationsPageTitle = txtOccupationsPageTitle.Text;
+    m_UGProj.SurnamesPageTitle = txtSurnamesPageTitle.Text;
 
     m_UGProj.UseTagToText = chkUseTagToText.Checked;
-    m_UGProj.MarkForMoreLinks = (txtMarkForMoreLinks.Text);
-    m_UGProj.MaxIndPerPage = ((int)nudMaxIndPerPage.Value);
+    m_UGProj.MarkForMoreLinks = txtMarkForMoreLinks.Text;
+    m_UGProj.MaxIndPerPage = (int)nudMaxIndPerPage.Value;
     
-    m_UGProj.PersonPages.PageTitleString = (txtPageTitleString.Text);
-    m_UGProj.PersonPages.BornString = (txtBorn.Text);
-    m_UGProj.PersonPages.DiedString = (txtDied.Text);
-    m_UGProj.PersonPages.MarriedString = (txtMarried.Text);
-    m_UGProj.PersonPages.FatherString = (txtFather.Text);
-    m_UGProj.PersonPages.MotherString = (txtMother.Text);
-    m_UGProj.PersonPages.FemaleString = (txtFemale.Text);
-    m_UGProj.PersonPages.MaleString = (txtMale.Text);
-    m_UGProj.PersonPages.FamilyString = (txtFamily.Text);
-    m_UGProj.PersonPages.SourcesString = (txtSource.Text);
-    m_UGProj.PersonPages.NotesString = (txtNotes.Text);
-    m_UGProj.PersonPages.MarriageString = (txtMarriage.Text);
-    m_UGProj.PersonPages.LastUpdatedString = (txtLastUpdated.Text);
+    m_UGProj.PersonPages.PageTitleString = txtPageTitleString.Text;
+    m_UGProj.PersonPages.BornString = txtBorn.Text;
+    m_UGProj.PersonPages.DiedString = txtDied.Text;
+    m_UGProj.PersonPages.MarriedString = txtMarried.Text;
+    m_UGProj.PersonPages.FatherString = txtFather.Text;
+    m_UGProj.PersonPages.MotherString = txtMother.Text;
+    m_UGProj.PersonPages.FemaleString = txtFemale.Text;
+    m_UGProj.PersonPages.MaleString = txtMale.Text;
+    m_UGProj.PersonPages.FamilyString = txtFamily.Text;
+    m_UGProj.PersonPages.SourcesString = txtSource.Text;
+    m_UGProj.PersonPages.NotesString = txtNotes.Text;
+    m_UGProj.PersonPages.MarriageString = txtMarriage.Text;
+    m_UGProj.PersonPages.LastUpdatedString = txtLastUpdated.Text;
 
-    m_UGProj.DateStrings.FROM = (txtFrom.Text);
-    m_UGProj.DateStrings.TO = (txtTO.Text);
-    m_UGProj.DateStrings.BEF = (txtBEF.Text);
-    m_UGProj.DateStrings.AFT = (txtAFT.Text);
-    m_UGProj.DateStrings.BET = (txtBET.Text);
-    m_UGProj.DateStrings.AND = (txtAND.Text);
-    m_UGProj.DateStrings.ABT = (txtABT.Text);
-    m_UGProj.DateStrings.EST = (txtEST.Text);
-    m_UGProj.DateStrings.CAL = (txtCAL.Text);
-    m_UGProj.DateStrings.INT = (txtINT.Text);
+    m_UGProj.DateStrings.FROM = txtFrom.Text;
+    m_UGProj.DateStrings.TO = txtTO.Text;
+    m_UGProj.DateStrings.BEF = txtBEF.Text;
+    m_UGProj.DateStrings.AFT = txtAFT.Text;
+    m_UGProj.DateStrings.BET = txtBET.Text;
+    m_UGProj.DateStrings.AND = txtAND.Text;
+    m_UGProj.DateStrings.ABT = txtABT.Text;
+    m_UGProj.DateStrings.EST = txtEST.Text;
+    m_UGProj.DateStrings.CAL = txtCAL.Text;
+    m_UGProj.DateStrings.INT = txtINT.Text;
 
     m_UGProj.FamPageMenuAtTop = chkDisplayMenuAtTop.Checked;
     // CSSOption is 0 for no stylesheet, 1 to use one and 2 to copy one. If none is checked, the
