@@ -6,7 +6,7 @@ using UGed;
 using UncleGED.Application;
 using Xunit;
 
-/// <summary>The jobs of uged.exe, run through StartUp.Main.</summary>
+/// <summary>What uged.exe does, run through StartUp.Main.</summary>
 public class CommandLineTests
 {
     /// <summary>Runs StartUp.Main in the site's folder and returns its exit code and console output.</summary>
